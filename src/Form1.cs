@@ -1100,9 +1100,9 @@ namespace TRPG支援ツール
 			int power = random.Next(3, 19);
 			int dexterity = random.Next(3, 19);
 			int appearance = random.Next(3, 19);
-			// These two use the range 2-12.
-			int size = random.Next(2, 13);
-			int intelligence = random.Next(2, 13);
+			// These two use the range 8-18.
+			int size = random.Next(8, 19);
+			int intelligence = random.Next(8, 19);
 			int education = random.Next(3, 19);
 			// Integer division rounds down. For example, CON 13 + SIZ 8 = 21 gives HP 10.
 			int hitPoints = (constitution + size) / 2;

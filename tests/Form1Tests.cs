@@ -94,13 +94,17 @@ namespace TRPG支援ツール
 		[Test]
 		public void RandomFillsStatsAndDerivedValues()
 		{
-			this.Click("button1");
+			// SIZ and INT are 8-18; one click can miss a wrong low range, so roll several times.
+			for (int i = 0; i < 10; i++)
+			{
+				this.Click("button1");
+				Assert.That(this.Number("siz"), Is.InRange(8, 18));
+				Assert.That(this.Number("inte"), Is.InRange(8, 18));
+			}
 			foreach (string stat in new[] { "str", "con", "pow", "dex", "app", "edu" })
 			{
 				Assert.That(this.Number(stat), Is.InRange(3, 18), stat);
 			}
-			Assert.That(this.Number("siz"), Is.InRange(2, 12));
-			Assert.That(this.Number("inte"), Is.InRange(2, 12));
 			int power = this.Number("pow");
 			Assert.That(this.Number("hp"), Is.EqualTo((this.Number("con") + this.Number("siz")) / 2));
 			Assert.That(this.Number("mp"), Is.EqualTo(power));
