@@ -55,7 +55,7 @@ namespace TRPG支援ツール
 		private Label label2;
 		private Label kekka;
 		private Label suchi;
-		private Label aa;
+		private Label ginouchi;
 		private Label label3;
 		private Label label19;
 		private GroupBox groupBox1;
@@ -192,7 +192,7 @@ namespace TRPG支援ツール
 			this.label2 = new Label();
 			this.kekka = new Label();
 			this.suchi = new Label();
-			this.aa = new Label();
+			this.ginouchi = new Label();
 			this.label3 = new Label();
 			this.label19 = new Label();
 			this.groupBox1 = new GroupBox();
@@ -495,14 +495,14 @@ namespace TRPG支援ツール
 			this.suchi.Size = new Size(32, 18);
 			this.suchi.TabIndex = 61;
 			this.suchi.Text = "\u3000\u3000";
-			this.aa.AutoSize = true;
-			this.aa.BorderStyle = BorderStyle.FixedSingle;
-			this.aa.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)128);
-			this.aa.Location = new Point(182, 17);
-			this.aa.Name = "aa";
-			this.aa.Size = new Size(32, 18);
-			this.aa.TabIndex = 62;
-			this.aa.Text = "\u3000\u3000";
+			this.ginouchi.AutoSize = true;
+			this.ginouchi.BorderStyle = BorderStyle.FixedSingle;
+			this.ginouchi.Font = new Font("MS UI Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)128);
+			this.ginouchi.Location = new Point(182, 17);
+			this.ginouchi.Name = "ginouchi";
+			this.ginouchi.Size = new Size(32, 18);
+			this.ginouchi.TabIndex = 62;
+			this.ginouchi.Text = "\u3000\u3000";
 			this.label3.AutoSize = true;
 			this.label3.Location = new Point(135, 21);
 			this.label3.Name = "label3";
@@ -563,7 +563,7 @@ namespace TRPG支援ツール
 			this.groupBox2.Controls.Add(this.kekka);
 			this.groupBox2.Controls.Add(this.label3);
 			this.groupBox2.Controls.Add(this.suchi);
-			this.groupBox2.Controls.Add(this.aa);
+			this.groupBox2.Controls.Add(this.ginouchi);
 			this.groupBox2.Location = new Point(350, 33);
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.Size = new Size(297, 73);
@@ -1300,7 +1300,7 @@ namespace TRPG支援ツール
 			// The upper bound of Next is exclusive, so the roll is 1-100.
 			int roll = random.Next(1, 101);
 			this.suchi.Text = string.Concat(roll);
-			this.aa.Text = skillText;
+			this.ginouchi.Text = skillText;
 			// Ties count as success. For example, skill 45 with a roll of 45 succeeds.
 			if (skillValue >= roll)
 			{

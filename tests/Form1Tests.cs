@@ -139,7 +139,7 @@ namespace TRPG支援ツール
 			{
 				this.Pick(skills[i]);
 				Assert.That(this.Click("button3"), Is.EqualTo(0), skills[i]);
-				Assert.That(this.Text("aa"), Is.EqualTo((i + 10).ToString()), skills[i]);
+				Assert.That(this.Text("ginouchi"), Is.EqualTo((i + 10).ToString()), skills[i]);
 				Assert.That(this.Number("suchi"), Is.InRange(1, 100), skills[i]);
 			}
 		}
@@ -162,13 +162,13 @@ namespace TRPG支援ツール
 		[Test]
 		public void SkillCheckErrorsShowAMessageAndKeepTheResult()
 		{
-			string[] before = { this.Text("kekka"), this.Text("aa"), this.Text("suchi") };
+			string[] before = { this.Text("kekka"), this.Text("ginouchi"), this.Text("suchi") };
 			Assert.That(this.Click("button3"), Is.EqualTo(1), "no skill chosen");
 			this.Pick("聞き耳");
 			Assert.That(this.Click("button3"), Is.EqualTo(1), "empty skill box");
 			this.SkillBox("聞き耳").Text = "abc";
 			Assert.That(this.Click("button3"), Is.EqualTo(1), "not a number");
-			Assert.That(new[] { this.Text("kekka"), this.Text("aa"), this.Text("suchi") }, Is.EqualTo(before));
+			Assert.That(new[] { this.Text("kekka"), this.Text("ginouchi"), this.Text("suchi") }, Is.EqualTo(before));
 		}
 
 		[Test]
