@@ -1117,20 +1117,20 @@ namespace TRPG支援ツール
 			{
 				sanity = 99;
 			}
-			this.str.Text = string.Concat(strength);
-			this.con.Text = string.Concat(constitution);
-			this.pow.Text = string.Concat(power);
-			this.dex.Text = string.Concat(dexterity);
-			this.app.Text = string.Concat(appearance);
-			this.siz.Text = string.Concat(size);
-			this.inte.Text = string.Concat(intelligence);
-			this.edu.Text = string.Concat(education);
-			this.hp.Text = string.Concat(hitPoints);
-			this.mp.Text = string.Concat(magicPoints);
-			this.san.Text = string.Concat(sanity);
-			this.idea.Text = string.Concat(ideaScore);
-			this.tune.Text = string.Concat(luck);
-			this.chie.Text = string.Concat(knowledge);
+			this.str.Text = strength.ToString();
+			this.con.Text = constitution.ToString();
+			this.pow.Text = power.ToString();
+			this.dex.Text = dexterity.ToString();
+			this.app.Text = appearance.ToString();
+			this.siz.Text = size.ToString();
+			this.inte.Text = intelligence.ToString();
+			this.edu.Text = education.ToString();
+			this.hp.Text = hitPoints.ToString();
+			this.mp.Text = magicPoints.ToString();
+			this.san.Text = sanity.ToString();
+			this.idea.Text = ideaScore.ToString();
+			this.tune.Text = luck.ToString();
+			this.chie.Text = knowledge.ToString();
 		}
 		private void button2_Click(object sender, EventArgs e)
 		{
@@ -1178,7 +1178,7 @@ namespace TRPG支援ツール
 				occupation = "学生";
 			}
 			this.name1.Text = name;
-			this.old1.Text = string.Concat(age);
+			this.old1.Text = age.ToString();
 			this.shoku1.Text = occupation;
 		}
 		private void button3_Click(object sender, EventArgs e)
@@ -1299,7 +1299,7 @@ namespace TRPG支援ツール
 			Random random = new Random();
 			// The upper bound of Next is exclusive, so the roll is 1-100.
 			int roll = random.Next(1, 101);
-			this.suchi.Text = string.Concat(roll);
+			this.suchi.Text = roll.ToString();
 			this.ginouchi.Text = skillText;
 			// Ties count as success. For example, skill 45 with a roll of 45 succeeds.
 			if (skillValue >= roll)
@@ -1335,17 +1335,17 @@ namespace TRPG支援ツール
 			int die1 = random.Next(1, 7);
 			int die2 = random.Next(1, 7);
 			int die3 = random.Next(1, 7);
-			this.deme1.Text = string.Concat(die1);
-			this.deme2.Text = string.Concat(die2);
-			this.deme3.Text = string.Concat(die3);
-			this.gou1.Text = string.Concat(die1 + die2 + die3);
+			this.deme1.Text = die1.ToString();
+			this.deme2.Text = die2.ToString();
+			this.deme3.Text = die3.ToString();
+			this.gou1.Text = (die1 + die2 + die3).ToString();
 		}
 		private void button5_Click(object sender, EventArgs e)
 		{
 			Random random = new Random();
 			// Upper bound 7 is exclusive, so the face is 1-6.
 			int die = random.Next(1, 7);
-			this.deme4.Text = string.Concat(die);
+			this.deme4.Text = die.ToString();
 		}
 	}
 }
